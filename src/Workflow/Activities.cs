@@ -13,11 +13,10 @@ namespace MIBERA.Workflow.Activities
         }
 
         /// <summary>
-        /// The Document property of the workflow that holds the activity, found by its registered name.
+        /// The workflow's Document property, found by its registered name.
         /// </summary>
-        internal static MIBERA.Workflow.DocumentBase.IDocument DocumentOf(System.Workflow.ComponentModel.Activity activity)
+        internal static MIBERA.Workflow.DocumentBase.IDocument DocumentOf(System.Workflow.ComponentModel.Activity root)
         {
-            System.Workflow.ComponentModel.Activity root = MIBERA.Workflow.Activities.SquentialWF.RootOf(activity);
             return (MIBERA.Workflow.DocumentBase.IDocument)root.GetValue(System.Workflow.ComponentModel.DependencyProperty.FromName("Document", root.GetType()));
         }
     }
@@ -72,8 +71,8 @@ namespace MIBERA.Workflow.Activities
 
         protected override System.Workflow.ComponentModel.ActivityExecutionStatus Execute(System.Workflow.ComponentModel.ActivityExecutionContext executionContext)
         {
-            MIBERA.Workflow.DocumentBase.IDocument document = MIBERA.Workflow.Activities.SquentialWF.DocumentOf(this);
             System.Workflow.ComponentModel.Activity root = MIBERA.Workflow.Activities.SquentialWF.RootOf(this);
+            MIBERA.Workflow.DocumentBase.IDocument document = MIBERA.Workflow.Activities.SquentialWF.DocumentOf(root);
 
             foreach (MIBERA.Workflow.Activities.Parameter parameter in this.DynamicProperties)
             {
@@ -100,7 +99,7 @@ namespace MIBERA.Workflow.Activities
 
         protected override void OnInvoked(System.EventArgs e)
         {
-            (this.Document ?? MIBERA.Workflow.Activities.SquentialWF.DocumentOf(this)).Status = this.ActionTitle;
+            (this.Document ?? MIBERA.Workflow.Activities.SquentialWF.DocumentOf(MIBERA.Workflow.Activities.SquentialWF.RootOf(this))).Status = this.ActionTitle;
         }
     }
 
