@@ -24,11 +24,11 @@ namespace MIBERA
         private void InitializeComponent()
         {
             this.CanModifyActivities = true;
-            MIBERA.Workflow.Activities.Parameter activityBind1 = new MIBERA.Workflow.Activities.Parameter();
-            MIBERA.Workflow.Activities.Parameter activityBind2 = new MIBERA.Workflow.Activities.Parameter();
-            MIBERA.Workflow.Activities.Parameter activityBind3 = new MIBERA.Workflow.Activities.Parameter();
-            MIBERA.Workflow.Activities.Parameter activityBind4 = new MIBERA.Workflow.Activities.Parameter();
-            System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter> activityBind5 = new System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter>();
+            MIBERA.Workflow.Activities.Parameter parameter1 = new MIBERA.Workflow.Activities.Parameter();
+            MIBERA.Workflow.Activities.Parameter parameter2 = new MIBERA.Workflow.Activities.Parameter();
+            MIBERA.Workflow.Activities.Parameter parameter3 = new MIBERA.Workflow.Activities.Parameter();
+            MIBERA.Workflow.Activities.Parameter parameter4 = new MIBERA.Workflow.Activities.Parameter();
+            System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter> dynamicProperties = new System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter>();
             this.terminateActivity1 = new System.Workflow.ComponentModel.TerminateActivity();
             this.employeeActivity17 = new MIBERA.Workflow.Activities.EmployeeActivity();
             this.employeeActivity21 = new MIBERA.Workflow.Activities.EmployeeActivity();
@@ -313,23 +313,23 @@ namespace MIBERA
             // importPageActivity1
             // 
             this.importPageActivity1.ActionButton = "btnSubmit";
-            activityBind1.Name = "wfTextBoxOnly19422";
-            activityBind1.Type = MIBERA.Workflow.Activities.ParameterType.Normal;
-            activityBind1.Value = "";
-            activityBind2.Name = "chkDelete";
-            activityBind2.Type = MIBERA.Workflow.Activities.ParameterType.Normal;
-            activityBind2.Value = "";
-            activityBind3.Name = "wfAutoCompleteControl13108Text";
-            activityBind3.Type = MIBERA.Workflow.Activities.ParameterType.Normal;
-            activityBind3.Value = "";
-            activityBind4.Name = "wfAutoCompleteControl13108Value";
-            activityBind4.Type = MIBERA.Workflow.Activities.ParameterType.Normal;
-            activityBind4.Value = "";
-            activityBind5.Add(activityBind1);
-            activityBind5.Add(activityBind2);
-            activityBind5.Add(activityBind3);
-            activityBind5.Add(activityBind4);
-            this.importPageActivity1.DynamicProperties = activityBind5;
+            parameter1.Name = "wfTextBoxOnly19422";
+            parameter1.Type = MIBERA.Workflow.Activities.ParameterType.Normal;
+            parameter1.Value = "";
+            parameter2.Name = "chkDelete";
+            parameter2.Type = MIBERA.Workflow.Activities.ParameterType.Normal;
+            parameter2.Value = "";
+            parameter3.Name = "wfAutoCompleteControl13108Text";
+            parameter3.Type = MIBERA.Workflow.Activities.ParameterType.Normal;
+            parameter3.Value = "";
+            parameter4.Name = "wfAutoCompleteControl13108Value";
+            parameter4.Type = MIBERA.Workflow.Activities.ParameterType.Normal;
+            parameter4.Value = "";
+            dynamicProperties.Add(parameter1);
+            dynamicProperties.Add(parameter2);
+            dynamicProperties.Add(parameter3);
+            dynamicProperties.Add(parameter4);
+            this.importPageActivity1.DynamicProperties = dynamicProperties;
             this.importPageActivity1.FilePath = "C:\\inetpub\\wwwroot\\Workflow\\Web\\UserForms\\RecivingFBFROMPRODUCTION.aspx";
             this.importPageActivity1.Name = "importPageActivity1";
             // 
