@@ -1,7 +1,7 @@
 namespace MIBERA.Tests
 {
     /// <summary>
-    /// One test a job, with MyWorkflow submitted as the example submits it.
+    /// The submit and each decision, with MyWorkflow submitted as the example submits it.
     /// </summary>
     public class MyWorkflowTests
     {
